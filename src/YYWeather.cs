@@ -15,8 +15,7 @@ namespace YYWeatherUDFExcelDNA
         {
             // Current weather condition text of the given city.
             Weather cityWeather = new Weather(city, Weather.TemperatureUnits.Celsius);
-            string tt = cityWeather.Condition.Text;
-            return tt;
+            return cityWeather.Condition.Text;
         }
         [ExcelFunction(Description = "获取指定城市的日出时间")]
         public static DateTime YY_Weather_Sunrise(string city, DateTime day)
